@@ -1,0 +1,258 @@
+namespace DRAVODOR.WebService_ROCARS {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:com:tradelink:schema:BasicCoreComponents")]
+    public class DistributionInstruction {
+        
+        private string projectIDField;
+        
+        private string shipmentIDField;
+        
+        private string applicationIDField;
+        
+        private string partyIDField;
+        
+        private long parentIDField;
+        
+        private bool parentIDFieldSpecified;
+        
+        private string userGroupIDField;
+        
+        private string userIDField;
+        
+        private string docRefTypeField;
+        
+        private string docRefIDField;
+        
+        private string sysRefIDField;
+        
+        private System.DateTime latestArrivalDateTimeField;
+        
+        private bool latestArrivalDateTimeFieldSpecified;
+        
+        private System.DateTime actualArrivalDateTimeField;
+        
+        private bool actualArrivalDateTimeFieldSpecified;
+        
+        private System.DateTime earliestArrivalDateTimeField;
+        
+        private bool earliestArrivalDateTimeFieldSpecified;
+        
+        private double quantityField;
+        
+        private bool quantityFieldSpecified;
+        
+        private string quantityUnitField;
+        
+        /// <remarks/>
+        public string ProjectID {
+            get {
+                return this.projectIDField;
+            }
+            set {
+                this.projectIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ShipmentID {
+            get {
+                return this.shipmentIDField;
+            }
+            set {
+                this.shipmentIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ApplicationID {
+            get {
+                return this.applicationIDField;
+            }
+            set {
+                this.applicationIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PartyID {
+            get {
+                return this.partyIDField;
+            }
+            set {
+                this.partyIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public long ParentID {
+            get {
+                return this.parentIDField;
+            }
+            set {
+                this.parentIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ParentIDSpecified {
+            get {
+                return this.parentIDFieldSpecified;
+            }
+            set {
+                this.parentIDFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string UserGroupID {
+            get {
+                return this.userGroupIDField;
+            }
+            set {
+                this.userGroupIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string UserID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DocRefType {
+            get {
+                return this.docRefTypeField;
+            }
+            set {
+                this.docRefTypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DocRefID {
+            get {
+                return this.docRefIDField;
+            }
+            set {
+                this.docRefIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SysRefID {
+            get {
+                return this.sysRefIDField;
+            }
+            set {
+                this.sysRefIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime LatestArrivalDateTime {
+            get {
+                return this.latestArrivalDateTimeField;
+            }
+            set {
+                this.latestArrivalDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LatestArrivalDateTimeSpecified {
+            get {
+                return this.latestArrivalDateTimeFieldSpecified;
+            }
+            set {
+                this.latestArrivalDateTimeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime ActualArrivalDateTime {
+            get {
+                return this.actualArrivalDateTimeField;
+            }
+            set {
+                this.actualArrivalDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ActualArrivalDateTimeSpecified {
+            get {
+                return this.actualArrivalDateTimeFieldSpecified;
+            }
+            set {
+                this.actualArrivalDateTimeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime EarliestArrivalDateTime {
+            get {
+                return this.earliestArrivalDateTimeField;
+            }
+            set {
+                this.earliestArrivalDateTimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EarliestArrivalDateTimeSpecified {
+            get {
+                return this.earliestArrivalDateTimeFieldSpecified;
+            }
+            set {
+                this.earliestArrivalDateTimeFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public double Quantity {
+            get {
+                return this.quantityField;
+            }
+            set {
+                this.quantityField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool QuantitySpecified {
+            get {
+                return this.quantityFieldSpecified;
+            }
+            set {
+                this.quantityFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string QuantityUnit {
+            get {
+                return this.quantityUnitField;
+            }
+            set {
+                this.quantityUnitField = value;
+            }
+        }
+    }
+}
