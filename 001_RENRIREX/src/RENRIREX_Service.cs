@@ -243,7 +243,7 @@ namespace RENRIREX
             _serviceTicket = String.Empty;
             try
             {
-                svcUPM.Logon(username, password, ref _serviceTicket);
+                svcUPM.Logon(username, password, out _serviceTicket);
 
                 if (_serviceTicket == String.Empty)
                     Logger.Write("Login failed.", Constants.logCategory, 1, 1001, TraceEventType.Error, Constants.logTitle, null); 
@@ -280,7 +280,7 @@ namespace RENRIREX
             {
                 // If the move fails, such as while the file is still locked, the file stays in the
                 // outbox for the next pass.
-                try { fi.MoveTo(moveToFolder + "\\" + fileName); }
+                try { fi.MoveTo(Path.Combine(moveToFolder, fileName)); }
                 catch { return; }
             }
 
@@ -288,12 +288,12 @@ namespace RENRIREX
             {
                 if (!svcROCARS.uploadInterfaceFile(fi.FullName, m_serviceTicket, m_partyId, m_csvAction))
                 {
-                    fi.MoveTo(m_ErrorDir.ToString() + "\\" + fi.Name);
+                    fi.MoveTo(Path.Combine(m_ErrorDir.ToString(), fi.Name));
                 }
                 else
                 {
                     if (m_keepSentFiles)
-                        fi.MoveTo(m_CompletedDir.ToString() + "\\" + fi.Name);
+                        fi.MoveTo(Path.Combine(m_CompletedDir.ToString(), fi.Name));
                     else
                         fi.Delete();
                 }
@@ -310,7 +310,7 @@ namespace RENRIREX
                 else
                 {
                     Logger.Write("Process file Exception: " + fullPath + " [" + fileName + "]" + x.ToString(), Constants.logCategory, 1, 2000, TraceEventType.Error, Constants.logTitle, null); 
-                    fi.MoveTo(m_ErrorDir.ToString() + "\\" + fi.Name);
+                    fi.MoveTo(Path.Combine(m_ErrorDir.ToString(), fi.Name));
                 }
 
             }
@@ -337,7 +337,7 @@ namespace RENRIREX
                     DoLogin(m_username, m_password, out m_serviceTicket);
 
                     shouldContinue = svcROCARS.downloadTransactionReport(m_serviceTicket, m_partyId, m_CSVSearch_ReGet, m_CSVSearch_CreatedBy, DateTime.Today.AddDays(m_ReportPeriod),
-                        m_CSVSearch_ColumnDelimiter, m_CSVSearch_MaxRowSize, m_withBOM, m_InboxDir, ref DownloadFileName);
+                        m_CSVSearch_ColumnDelimiter, m_CSVSearch_MaxRowSize, m_withBOM, m_InboxDir, out DownloadFileName);
 
                     // The after-plug-in runs only when the download succeeded and produced a file
                     // that is actually on disk.

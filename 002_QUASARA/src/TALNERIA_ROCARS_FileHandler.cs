@@ -136,7 +136,7 @@ namespace QUASARA
                 #region Write output file
                 // Second-precision timestamps, so two downloads in the same second target the same
                 // name and File.Create overwrites the first.
-                string strCsvFile = csvFolder + @"\ROCARS_CSV-" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".csv";
+                string strCsvFile = Path.Combine(csvFolder.ToString(), "ROCARS_CSV-" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".csv");
                 FileStream fStream = File.Create(strCsvFile, CSVObject.content.Length);
 
                 UTF8Encoding utf8Encode = new UTF8Encoding();

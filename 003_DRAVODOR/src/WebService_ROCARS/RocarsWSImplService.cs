@@ -207,16 +207,6 @@ namespace DRAVODOR.WebService_ROCARS {
         
         private System.Threading.SendOrPostCallback validateAndSaveAimOperationCompleted;
         
-        private System.Threading.SendOrPostCallback validateAimOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback saveAimOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback saveAimTemplateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback loadAimForAmendOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback loadAimForCancelOperationCompleted;
-        
         private System.Threading.SendOrPostCallback sendAimCancelOperationCompleted;
         
         private System.Threading.SendOrPostCallback searchAexOperationCompleted;
@@ -229,16 +219,6 @@ namespace DRAVODOR.WebService_ROCARS {
         
         private System.Threading.SendOrPostCallback saveAexOperationCompleted;
         
-        private System.Threading.SendOrPostCallback saveAexTemplateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback loadAexForAmendOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback loadAexForCancelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback sendAexCancelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback searchAcridOperationCompleted;
-        
         private System.Threading.SendOrPostCallback validateAndSendAcridOperationCompleted;
         
         private System.Threading.SendOrPostCallback validateAndSaveAcridOperationCompleted;
@@ -248,36 +228,6 @@ namespace DRAVODOR.WebService_ROCARS {
         private System.Threading.SendOrPostCallback saveAcridOperationCompleted;
         
         private System.Threading.SendOrPostCallback saveAcridTemplateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback loadAcridForAmendOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback loadAcridForCancelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback sendAcridCancelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback searchAcredOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback validateAndSendAcredOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback validateAndSaveAcredOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback validateAcredOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback saveAcredOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback saveAcredTemplateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback loadAcredForAmendOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback loadAcredForCancelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback sendAcredCancelOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback searchQbimOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback saveQbimOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback validateQbimOperationCompleted;
         
         private System.Threading.SendOrPostCallback validateAndSaveQbimOperationCompleted;
         
@@ -350,18 +300,6 @@ namespace DRAVODOR.WebService_ROCARS {
         private System.Threading.SendOrPostCallback getTxnReportOperationCompleted;
         
         private System.Threading.SendOrPostCallback getPreviewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getPreviewMDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getResPreviewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getQBPreviewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getQBPreviewMDOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getDelegatePreviewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getCustomerReferenceLabelsWithDefaultOperationCompleted;
         
         private System.Threading.SendOrPostCallback getCustomerReferenceLabelsOperationCompleted;
         

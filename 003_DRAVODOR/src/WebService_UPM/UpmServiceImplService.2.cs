@@ -853,5 +853,21 @@ namespace DRAVODOR.WebService_UPM {
             // A null userState leaves the completion state null for this call.
             this.deleteCompanyAsync(companytbl, null);
         }
+
+        /// <remarks/>
+        public void deleteCompanyAsync(companyTbl companytbl, object userState) {
+            if ((this.deleteCompanyOperationCompleted == null)) {
+                this.deleteCompanyOperationCompleted = new System.Threading.SendOrPostCallback(this.OndeleteCompanyOperationCompleted);
+            }
+            this.InvokeAsync("deleteCompany", new object[] {
+                        companytbl}, this.deleteCompanyOperationCompleted, userState);
+        }
+
+        private void OndeleteCompanyOperationCompleted(object arg) {
+            if ((this.deleteCompanyCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.deleteCompanyCompleted(this, new deleteCompanyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

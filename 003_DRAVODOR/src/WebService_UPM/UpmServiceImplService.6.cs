@@ -554,5 +554,12 @@ namespace DRAVODOR.WebService_UPM {
             this.InvokeAsync("updateAlneriaPayPayeeAddrBook", new object[] {
                         alneriaPayPayeeAddrBookTbl}, this.updateAlneriaPayPayeeAddrBookOperationCompleted, userState);
         }
+        
+        private void OnupdateAlneriaPayPayeeAddrBookOperationCompleted(object arg) {
+            if ((this.updateAlneriaPayPayeeAddrBookCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.updateAlneriaPayPayeeAddrBookCompleted(this, new updateAlneriaPayPayeeAddrBookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
