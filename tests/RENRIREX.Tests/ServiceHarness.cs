@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -32,8 +31,11 @@ namespace RENRIREX.Tests
 
         public ServiceHarness(string standInPassword = null)
         {
-            if (Directory.Exists(Folder("ROCARS_HOME")))
-                Directory.Delete(Folder("ROCARS_HOME"), true);
+            // The folders stay, since a stopped service of an earlier test still watches them.
+            foreach (string key in new[] { "INBOX", "OUTBOX", "PROCESSING", "COMPLETED", "ERROR" })
+                if (Directory.Exists(Folder(key)))
+                    foreach (string file in Directory.GetFiles(Folder(key)))
+                        File.Delete(file);
 
             port = FreePort();
             this.standInPassword = standInPassword ?? ConfigurationManager.AppSettings["Password"];
