@@ -113,7 +113,7 @@ namespace RENRIREX.Tests
             standIn.Start();
         }
 
-        private static int FreePort()
+        public static int FreePort()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();

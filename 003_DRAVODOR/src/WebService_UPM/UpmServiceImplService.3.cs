@@ -10,6 +10,18 @@ namespace DRAVODOR.WebService_UPM {
     public partial class UpmServiceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.upm.scm.syvelia.com/", ResponseNamespace="http://ws.upm.scm.syvelia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public appsUpdateTbl[] getAppsUpdateForUpdateByRange([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.DateTime specDate, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool specDateSpecified, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int offset, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int limit) {
+            object[] results = this.Invoke("getAppsUpdateForUpdateByRange", new object[] {
+                        specDate,
+                        specDateSpecified,
+                        offset,
+                        limit});
+            return ((appsUpdateTbl[])(results[0]));
+        }
+        
+        /// <remarks/>
         public void getAppsUpdateForUpdateByRangeAsync(System.DateTime specDate, bool specDateSpecified, int offset, int limit, object userState) {
             // The completion delegate is created once, on the first call, and reused by every
             // later call, so all pending requests of this operation report through the same

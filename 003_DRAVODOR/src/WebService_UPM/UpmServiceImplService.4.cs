@@ -8,6 +8,20 @@ namespace DRAVODOR.WebService_UPM {
     public partial class UpmServiceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://ws.upm.scm.syvelia.com/", ResponseNamespace="http://ws.upm.scm.syvelia.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long[] getAuthoritiesIdsByAuthoritiesName([System.Xml.Serialization.XmlElementAttribute("authorities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string[] authorities, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] bool equalOnly, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string orderBy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] bool asc, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int offset, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int limit) {
+            object[] results = this.Invoke("getAuthoritiesIdsByAuthoritiesName", new object[] {
+                        authorities,
+                        equalOnly,
+                        orderBy,
+                        asc,
+                        offset,
+                        limit});
+            return ((long[])(results[0]));
+        }
+        
+        /// <remarks/>
         public void getAuthoritiesIdsByAuthoritiesNameAsync(string[] authorities, bool equalOnly, string orderBy, bool asc, int offset, int limit, object userState) {
             // The delegate is built on the first asynchronous call and cached in a field, so later
             // calls reuse one SendOrPostCallback instead of allocating a new one each time.
