@@ -214,10 +214,8 @@ namespace RENRIREX
             if (!homeDir.Exists)
                 homeDir.Create();
 
-            // The INBOX setting feeds the outbox folder and OUTBOX the inbox folder, crossed over
-            // as written.
-            m_OutboxDir = new DirectoryInfo(ConfigurationManager.AppSettings["INBOX"] == null ? ConfigurationManager.AppSettings["ROCARS_HOME"] + @"\OUTBOX" : ConfigurationManager.AppSettings["INBOX"]);
-            m_InboxDir = new DirectoryInfo(ConfigurationManager.AppSettings["OUTBOX"] == null ? ConfigurationManager.AppSettings["ROCARS_HOME"] + @"\INBOX" : ConfigurationManager.AppSettings["OUTBOX"]);
+            m_OutboxDir = new DirectoryInfo(ConfigurationManager.AppSettings["OUTBOX"] == null ? ConfigurationManager.AppSettings["ROCARS_HOME"] + @"\OUTBOX" : ConfigurationManager.AppSettings["OUTBOX"]);
+            m_InboxDir = new DirectoryInfo(ConfigurationManager.AppSettings["INBOX"] == null ? ConfigurationManager.AppSettings["ROCARS_HOME"] + @"\INBOX" : ConfigurationManager.AppSettings["INBOX"]);
             m_ProcessingDir = new DirectoryInfo(ConfigurationManager.AppSettings["PROCESSING"] == null ? ConfigurationManager.AppSettings["ROCARS_HOME"] + @"\PROCESSING" : ConfigurationManager.AppSettings["PROCESSING"]);
             m_CompletedDir = new DirectoryInfo(ConfigurationManager.AppSettings["COMPLETED"] == null ? ConfigurationManager.AppSettings["ROCARS_HOME"] + @"\COMPLETED" : ConfigurationManager.AppSettings["COMPLETED"]);
             m_ErrorDir = new DirectoryInfo(ConfigurationManager.AppSettings["ERROR"] == null ? ConfigurationManager.AppSettings["ROCARS_HOME"] + @"\ERROR" : ConfigurationManager.AppSettings["ERROR"]);

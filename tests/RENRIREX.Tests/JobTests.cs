@@ -24,7 +24,7 @@ namespace RENRIREX.Tests
                 string sent = harness.Files("COMPLETED")[0];
                 Assert.Matches(@"^\d{14}_good\.csv$", Path.GetFileName(sent));
                 Assert.Equal("C001,ABC,10\nC002,DEF,20\n", File.ReadAllText(sent));
-                Assert.Empty(harness.Files("INBOX"));
+                Assert.Empty(harness.Files("OUTBOX"));
                 Assert.Contains("No. of consignment(s) created: 2", harness.Log);
             }
         }
@@ -69,7 +69,7 @@ namespace RENRIREX.Tests
                 harness.Drop("waiting.csv", "C001,ABC,10\n");
 
                 Assert.True(ServiceHarness.Eventually(() => harness.Log.Contains("Login failed.")), harness.Log);
-                Assert.Equal("waiting.csv", Path.GetFileName(harness.Files("INBOX").Single()));
+                Assert.Equal("waiting.csv", Path.GetFileName(harness.Files("OUTBOX").Single()));
             }
         }
 
@@ -83,7 +83,7 @@ namespace RENRIREX.Tests
 
                 harness.Tick();
 
-                string report = harness.Files("OUTBOX").Single();
+                string report = harness.Files("INBOX").Single();
                 Assert.Matches(@"^ROCARS_CSV-\d{14}\.csv$", Path.GetFileName(report));
                 byte[] bytes = File.ReadAllBytes(report);
                 Assert.Equal(new byte[] { 0xef, 0xbb, 0xbf }, bytes.Take(3).ToArray());
@@ -92,7 +92,7 @@ namespace RENRIREX.Tests
 
                 // Rows already exported are left out of the next report while CSV_REGET is N.
                 harness.Tick();
-                Assert.Single(harness.Files("OUTBOX"));
+                Assert.Single(harness.Files("INBOX"));
                 Assert.Contains("No ROCARS records found.", harness.Log);
             }
         }
@@ -108,7 +108,7 @@ namespace RENRIREX.Tests
 
                 harness.Tick();
 
-                Assert.Empty(harness.Files("OUTBOX"));
+                Assert.Empty(harness.Files("INBOX"));
                 Assert.Equal(new[] { "BeforeProcess PARTY01" }, RecordingDownloadPlugin.Calls);
             }
         }

@@ -72,7 +72,7 @@ namespace RENRIREX.Tests
 
         public void Drop(string fileName, string content)
         {
-            File.WriteAllText(Path.Combine(Folder("INBOX"), fileName), content);
+            File.WriteAllText(Path.Combine(Folder("OUTBOX"), fileName), content);
         }
 
         public void Tick()
