@@ -87,10 +87,15 @@ namespace RENRIREX
             // Stopping first keeps a long upload or download from overlapping the next tick.
             timer.Stop();
 
-            GetFileList();
-            DownloadTransactionReport();
-
-            timer.Start();
+            try
+            {
+                GetFileList();
+                DownloadTransactionReport();
+            }
+            finally
+            {
+                timer.Start();
+            }
         }
 
 
@@ -186,25 +191,34 @@ namespace RENRIREX
 
             FileInfo[] Files;
 
-            // The outbox is re-listed after each file, so files that arrive during the loop are
-            // picked up too.
-            while ((Files = m_OutboxDir.GetFiles("*.*")).Length > 0)
+            try
             {
-                if (m_serviceTicket == String.Empty)
-                    DoLogin(m_username, m_password, out m_serviceTicket);
-
-                if (m_gotStopRequest)
-                    break;
-
-                // With no ticket the loop repeats and retries login until a login succeeds or a
-                // stop is requested.
-                if (m_serviceTicket != String.Empty)
+                // The outbox is re-listed after each file, so files that arrive during the loop are
+                // picked up too.
+                while ((Files = m_OutboxDir.GetFiles("*.*")).Length > 0)
                 {
-                    ProcessFile(Files[0].FullName, m_ProcessingDir.ToString());
+                    if (m_serviceTicket == String.Empty)
+                        DoLogin(m_username, m_password, out m_serviceTicket);
+
+                    if (m_gotStopRequest)
+                        break;
+
+                    // With no ticket the loop repeats and retries login until a login succeeds or a
+                    // stop is requested.
+                    if (m_serviceTicket != String.Empty)
+                    {
+                        ProcessFile(Files[0].FullName, m_ProcessingDir.ToString());
+
+                        // A file that could not be moved stays in the outbox for the next pass.
+                        if (File.Exists(Files[0].FullName))
+                            break;
+                    }
                 }
             }
-
-            m_IsGettingFileList = false;
+            finally
+            {
+                m_IsGettingFileList = false;
+            }
         }
 
         private void PrepareFolderStructure()
@@ -300,7 +314,7 @@ namespace RENRIREX
             {
                 // This exact message marks an expired session, so the file is resent once after a
                 // fresh login, without being moved again.
-                if (x.Message == "User is not login!")
+                if (x.Message == "User is not login!" && moveToFolder != null)
                 {
                     DoLogin(m_username, m_password, out m_serviceTicket);
                     ProcessFile(fi.FullName, null);

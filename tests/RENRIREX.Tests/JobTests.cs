@@ -62,6 +62,24 @@ namespace RENRIREX.Tests
         }
 
         [Fact]
+        public void Upload_RejectedTicketWithAFailingNewLoginEndsInErrorAfterOneResend()
+        {
+            using (ServiceHarness harness = new ServiceHarness())
+            {
+                harness.Drop("first.csv", "C001,ABC,10\n");
+                Assert.True(ServiceHarness.Eventually(() => harness.Files("COMPLETED").Length == 1), harness.Log);
+
+                // The password changed on the server while the service still holds its old ticket.
+                harness.RestartStandIn("another password");
+                harness.Drop("second.csv", "C002,DEF,20\n");
+
+                Assert.True(ServiceHarness.Eventually(() => harness.Files("ERROR").Length == 1), harness.Log);
+                Assert.Contains("Login failed.", harness.Log);
+                Assert.Contains("User is not login!", harness.Log);
+            }
+        }
+
+        [Fact]
         public void Upload_WrongPasswordLogsLoginFailedAndTheFileWaitsInTheOutbox()
         {
             using (ServiceHarness harness = new ServiceHarness("another password"))

@@ -24,7 +24,7 @@ namespace RENRIREX.Tests
     {
         private readonly LogCollector log = new LogCollector();
         private readonly int port;
-        private readonly string standInPassword;
+        private string standInPassword;
         private StandInServer standIn;
 
         public readonly RENRIREX_Service Service;
@@ -62,11 +62,13 @@ namespace RENRIREX.Tests
         }
 
         /// <summary>
-        /// A restarted stand-in has forgotten every ticket it issued.
+        /// A restarted stand-in has forgotten every ticket it issued; given a password, it takes
+        /// only that one from then on.
         /// </summary>
-        public void RestartStandIn()
+        public void RestartStandIn(string newPassword = null)
         {
             standIn.Dispose();
+            standInPassword = newPassword ?? standInPassword;
             StartStandIn();
         }
 
