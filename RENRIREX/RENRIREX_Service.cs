@@ -127,7 +127,7 @@ namespace RENRIREX
 
             // ReportPeriod is a day offset added to today, so -1 asks for reports from yesterday
             // onward.
-            m_ReportPeriod = Int32.TryParse(ConfigurationManager.AppSettings["ReportPeriod"], out m_DownloadInterval) ? m_DownloadInterval : -1; 
+            m_ReportPeriod = Int32.TryParse(ConfigurationManager.AppSettings["ReportPeriod"], out m_ReportPeriod) ? m_ReportPeriod : -1; 
             // Interval is given in minutes; 10 becomes 600000 ms, and unparsable input gives
             // 300000 (5 minutes).
             m_DownloadInterval = Int32.TryParse(ConfigurationManager.AppSettings["Interval"], out m_DownloadInterval) ? m_DownloadInterval * 60000 : 300000;
