@@ -35,7 +35,7 @@ namespace QUASARA
 
             if (wsROCARS == null)
             {
-                wsROCARS = new RocarsWSImplService(); ;
+                wsROCARS = new RocarsWSImplService();
             }
 
             csvDocument csvDoc = new csvDocument();
@@ -106,7 +106,7 @@ namespace QUASARA
             csvFile = string.Empty;
             if (wsROCARS == null)
             {
-                wsROCARS = new RocarsWSImplService(); ;
+                wsROCARS = new RocarsWSImplService();
             }
 
             csvExport objExport = new csvExport();
