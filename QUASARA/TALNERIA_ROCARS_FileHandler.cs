@@ -145,12 +145,10 @@ namespace QUASARA
                     // The UTF-8 byte order mark goes first so tools reading the CSV detect the
                     // encoding.
                     byte[] BOM = new byte[] { 0xef, 0xbb, 0xbf };
-                    fStream.Write(BOM, 0, 3);
+                    fStream.Write(BOM, 0, BOM.Length);
 
                     byte[] encode_msg = utf8Encode.GetBytes(CSVObject.content);
-                    // The byte count equals encode_msg.Length, so the whole encoded content is
-                    // written.
-                    fStream.Write(encode_msg, 0, utf8Encode.GetByteCount(CSVObject.content));
+                    fStream.Write(encode_msg, 0, encode_msg.Length);
                     csvFile = strCsvFile;
 
                     fStream.Close();
